@@ -9,7 +9,7 @@ Application.LoadLevel = loaded =>
 {
 	level = loaded;
 	GameObject.Scene.Clear();
-	if (level == 0) new GameObject { new getHighScore { TitleUiHighScore = new Text() }, playButton }.Load();
+	if (level == 0) new GameObject { new scriptMenu { TitleUiHighScore = new Text() }, playButton }.Load();
 	else
 	{
 		var money = new Rigidbody2D();

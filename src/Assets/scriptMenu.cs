@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 [System.Serializable]
-public class getHighScore : MonoBehaviour
+public class scriptMenu : MonoBehaviour
 {
 public int Highscore = 0;
 public Text TitleUiHighScore;
