@@ -17,10 +17,10 @@ public class TouchDestroyer : MonoBehaviour
     {
         if(Input.touchCount > 0)
         {
-        RaycastHit2D table= Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position),Vector2.zero);
-        if (table.collider != null)
+        RaycastHit2D hit= Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position),Vector2.zero);
+        if (hit.collider != null)
         {
-        SelectedGameObject = table.collider.gameObject;
+        SelectedGameObject = hit.collider.gameObject;
         GameObject.Destroy (SelectedGameObject);
         }
         }
