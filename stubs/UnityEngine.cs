@@ -8,7 +8,7 @@ public class Component
 {
 	public GameObject gameObject;
 	public HideFlags hideFlags;
-	public Component GetComponent(Type type) => gameObject.Find(type.IsInstanceOfType);
+	public T GetComponent<T>() => gameObject.OfType<T>().FirstOrDefault();
 	public static T Instantiate<T>(T original, Vector2 position, Quaternion rotation) where T : Component
 	{
 		var clone = new GameObject { position = position };

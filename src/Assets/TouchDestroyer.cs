@@ -29,7 +29,7 @@ public class TouchDestroyer : MonoBehaviour
 	public virtual void FixedUpdate () {
         if(this.gameObject.transform.position.y<-5.25){ Loser(); }
 
-		Highscore = (Camera.main.GetComponent(typeof(MainScript)) as MainScript).Highscore;
+		Highscore = Camera.main.GetComponent<MainScript>().Highscore;
 
 	}
 
