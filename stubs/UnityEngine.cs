@@ -55,7 +55,7 @@ public record struct Vector2(float x, float y)
 
 public struct Quaternion
 {
-	public static Quaternion Euler(float x, float y, float z) => new();
+	public static Quaternion identity;
 }
 
 public enum HideFlags { HideInHierarchy }

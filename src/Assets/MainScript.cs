@@ -7,7 +7,7 @@ public class MainScript : MonoBehaviour
 {
 	public Rigidbody2D money;
 	public Vector2 spawnPoint = new Vector2(0,7.5f);
-	public Quaternion spawnPointRotation = Quaternion.Euler(0,0,0);
+	public Quaternion spawnPointRotation = Quaternion.identity;
 	public float delay = 0.75f;
 	public float timestamp = 0;
 
